@@ -30,6 +30,7 @@ public class BillboardGui : MonoBehaviour {
             if (cv == null)
                 cv = GetComponent<Canvas>();
             cv.enabled = value;
+            _enabled = value;
             // This also deactivates the object, which hides its children and stops LateUpdate.
             gameObject.SetActive(value);
         }

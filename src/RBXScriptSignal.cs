@@ -1,0 +1,5 @@
+/// <summary>
+/// A Roblox event that scripts connect to.
+/// </summary>
+public class RBXScriptSignal {
+}
