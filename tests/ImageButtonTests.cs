@@ -38,17 +38,17 @@ public class ImageButtonTests {
     }
 
     [Theory]
-    [InlineData(Enum.SizeConstraint.RelativeXX, 0.25f, 0.5f, 200f, 200f)]
-    [InlineData(Enum.SizeConstraint.RelativeYY, 0.125f, 0.25f, 100f, 100f)]
+    [InlineData(Enum.SizeConstraint.RelativeXX, 0.25f, 0.5f, 208f, 208f)]
+    [InlineData(Enum.SizeConstraint.RelativeYY, 0.125f, 0.25f, 104f, 104f)]
     public void SizeConstraintScalesOneAxisByTheOther(Enum.SizeConstraint constraint, float width, float height,
             float pixelWidth, float pixelHeight) {
         Screen.SetResolution(800, 400, false);
         var button = MakeButton();
-        button.Size = new UDim2(0.25, 8, 0.25, 8);
+        button.Size = new UDim2(0.25, 8, 0.25, 4);
         button.SizeConstraint = constraint;
         AssertAnchors(button, 0.5f - width / 2, 0.5f - height / 2, 0.5f + width / 2, 0.5f + height / 2);
         var rect = button.GetComponent<RectTransform>().rect;
-        Assert.Equal((pixelWidth + 8, pixelHeight + 8), (rect.width, rect.height));
+        Assert.Equal((pixelWidth, pixelHeight), (rect.width, rect.height));
     }
 
     [Fact]
