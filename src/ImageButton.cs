@@ -42,6 +42,7 @@ public class ImageButton : MonoBehaviour {
             SetImageRect();
         }
     }
+    Sprite _croppedSprite;
     private void SetImageRect() {
         var img = GetComponent<Image>();
         if (_sprite != null) {
@@ -53,8 +54,10 @@ public class ImageButton : MonoBehaviour {
             // offset y 0 and size 64 give y 192.
             var rect = new Rect(_imageRectOffset.x, _sprite.texture.height - _imageRectOffset.y
                 - size.y, size.x, size.y);
-            // Each call builds a new cropped sprite with a centred pivot.
-            img.sprite = Sprite.Create(_sprite.texture, rect, (UnityEngine.Vector2)new Vector2(0.5f, 0.5f));
+            // Each call builds a new cropped sprite with a centred pivot and frees the one before.
+            if (_croppedSprite != null)
+                DestroyImmediate(_croppedSprite);
+            img.sprite = _croppedSprite = Sprite.Create(_sprite.texture, rect, (UnityEngine.Vector2)new Vector2(0.5f, 0.5f));
         }
     }
     public object Parent {
@@ -87,6 +90,7 @@ public class ImageButton : MonoBehaviour {
         }
         set {
             _anchorPoint = value;
+            GetComponent<RectTransform>().pivot = new UnityEngine.Vector2((float)value.X, 1f - (float)value.Y);
             CalculateTransform();
         }
     }
@@ -96,6 +100,8 @@ public class ImageButton : MonoBehaviour {
         }
         set {
             _position = value;
+            __position = new Vector4((float)value.Scale.X, (float)value.Offset.X, (float)value.Scale.Y,
+                (float)value.Offset.Y);
             CalculateTransform();
         }
     }
@@ -105,6 +111,8 @@ public class ImageButton : MonoBehaviour {
         }
         set {
             _size = value;
+            __size = new Vector4((float)value.Scale.X, (float)value.Offset.X, (float)value.Scale.Y,
+                (float)value.Offset.Y);
             CalculateTransform();
         }
     }
@@ -135,11 +143,11 @@ public class ImageButton : MonoBehaviour {
             // Height follows width: for an 800x400 parent, scale X 0.25 gives scale Y 0.5, which
             // is 200 pixels each way.
             case Enum.SizeConstraint.RelativeXX:
-                scaleY *= (parentSize.x / parentSize.y);
+                scaleY = scaleX * (parentSize.x / parentSize.y);
                 offsetY = offsetX;
                 break;
             case Enum.SizeConstraint.RelativeYY:
-                scaleX *= (parentSize.y / parentSize.x);
+                scaleX = scaleY * (parentSize.y / parentSize.x);
                 offsetX = offsetY;
                 break;
         }
@@ -163,8 +171,8 @@ public class ImageButton : MonoBehaviour {
         gameObject.SetActive(Application.isPlaying ? _visible : true);
         // The anchor point's Y runs top-down, while the pivot's runs bottom-up.
         _anchorPoint = new Vector2(rt.pivot.x, 1f - rt.pivot.y);
-        // This rebuilds the values from the serialized vectors and replaces anything set through
-        // the properties.
+        // This rebuilds the values from the serialized vectors and the pivot, which the properties
+        // also write.
         _size = new UDim2(__size.x, __size.y, __size.z, __size.w);
         _position = new UDim2(__position.x, __position.y, __position.z, __position.w);
         CalculateTransform();

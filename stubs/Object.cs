@@ -7,10 +7,14 @@ namespace UnityEngine {
     public class Object {
         public virtual string name { get; set; }
 
-        // No object is ever destroyed here, so a reference is alive exactly when it is not null.
-        public static bool operator ==(Object a, Object b) { return ReferenceEquals(a, b); }
-        public static bool operator !=(Object a, Object b) { return !ReferenceEquals(a, b); }
-        public static implicit operator bool(Object obj) { return !ReferenceEquals(obj, null); }
+        bool destroyed;
+
+        // As in the engine, a destroyed object compares equal to null.
+        static bool IsNull(Object obj) { return ReferenceEquals(obj, null) || obj.destroyed; }
+        public static bool operator ==(Object a, Object b) { return IsNull(a) ? IsNull(b) : ReferenceEquals(a, b); }
+        public static bool operator !=(Object a, Object b) { return !(a == b); }
+        public static implicit operator bool(Object obj) { return !IsNull(obj); }
+        public static void DestroyImmediate(Object obj) { obj.destroyed = true; }
         public override bool Equals(object other) { return ReferenceEquals(this, other); }
         public override int GetHashCode() { return base.GetHashCode(); }
     }

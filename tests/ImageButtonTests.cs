@@ -39,16 +39,30 @@ public class ImageButtonTests {
 
     [Theory]
     [InlineData(Enum.SizeConstraint.RelativeXX, 0.25f, 0.5f, 208f, 208f)]
-    [InlineData(Enum.SizeConstraint.RelativeYY, 0.125f, 0.25f, 104f, 104f)]
+    [InlineData(Enum.SizeConstraint.RelativeYY, 0.25f, 0.5f, 204f, 204f)]
     public void SizeConstraintScalesOneAxisByTheOther(Enum.SizeConstraint constraint, float width, float height,
             float pixelWidth, float pixelHeight) {
         Screen.SetResolution(800, 400, false);
         var button = MakeButton();
-        button.Size = new UDim2(0.25, 8, 0.25, 4);
+        button.Size = new UDim2(0.25, 8, 0.5, 4);
         button.SizeConstraint = constraint;
         AssertAnchors(button, 0.5f - width / 2, 0.5f - height / 2, 0.5f + width / 2, 0.5f + height / 2);
         var rect = button.GetComponent<RectTransform>().rect;
         Assert.Equal((pixelWidth, pixelHeight), (rect.width, rect.height));
+    }
+
+    [Fact]
+    public void ValuesSetBeforeTheFirstFrameAreKept() {
+        var screenGui = new GameObject("ScreenGui", typeof(RectTransform));
+        var buttonObject = new GameObject("Button", typeof(RectTransform), typeof(Image));
+        buttonObject.transform.SetParent(screenGui.transform);
+        var button = buttonObject.AddComponent<ImageButton>();
+        button.Size = new UDim2(0.25, 0, 0.5, 0);
+        button.Position = new UDim2(0.5, 10, 0.5, 20);
+        button.AnchorPoint = new Vector2(1, 1);
+        Engine.RunFrame();
+        AssertAnchors(button, 0.25f, 0.5f, 0.5f, 1f);
+        Assert.Equal(new UnityEngine.Vector2(10f, -20f), button.GetComponent<RectTransform>().offsetMin);
     }
 
     [Fact]
