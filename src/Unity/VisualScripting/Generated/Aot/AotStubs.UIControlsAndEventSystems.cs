@@ -1,4 +1,3 @@
-using System.Reflection;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -23,7 +22,7 @@ public partial class AotStubs
 		// overloaded ==. That makes this line the compiled reference that keeps the operator. C#
 		// does not accept a bare comparison as a statement, so the result goes into a local that
 		// is never read.
-		bool v4 = a == b;
+		bool result = a == b;
 		// The type arguments are UnityEngine.Object because the equality operator is declared
 		// there and Selectable only inherits it. They mirror the operator's signature, (Object,
 		// Object) to bool. An ahead-of-time build cannot create a generic instantiation at run
@@ -32,9 +31,9 @@ public partial class AotStubs
 		// through InvokerBase's object-typed entry point. One passes a leading null plus both
 		// operands and the other passes the null alone, so both call shapes are compiled for this
 		// instantiation.
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -44,10 +43,10 @@ public partial class AotStubs
 		UnityEngine.UI.Selectable b = null;
 		// Inequality is a separate operator method from equality, so it needs its own compiled
 		// reference. The == stub alone would not keep op_Inequality.
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -63,12 +62,12 @@ public partial class AotStubs
 		// only for a reference to an object that still exists, and false for null or a destroyed
 		// object. The declared bool target is what makes the compiler emit the conversion call,
 		// since a bare "a;" statement would not compile.
-		bool v1 = a;
+		bool exists = a;
 		// The truth test takes one operand, so its invoker has a single Object parameter and a
 		// bool result, unlike the two-operand comparison invokers.
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -76,12 +75,12 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Slider a = null;
 		UnityEngine.UI.Slider b = null;
-		bool v4 = a == b;
+		bool result = a == b;
 		// Each stub builds its own invoker instead of sharing one, so every method stands alone
 		// and any one can be removed without touching the rest.
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -89,20 +88,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Slider a = null;
 		UnityEngine.UI.Slider b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_Text_op_Implicit()
 	{
 		UnityEngine.UI.Text a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -110,10 +109,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Text a = null;
 		UnityEngine.UI.Text b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -121,20 +120,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Text a = null;
 		UnityEngine.UI.Text b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_Toggle_op_Implicit()
 	{
 		UnityEngine.UI.Toggle a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -142,10 +141,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Toggle a = null;
 		UnityEngine.UI.Toggle b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -153,20 +152,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Toggle a = null;
 		UnityEngine.UI.Toggle b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 	{
 		UnityEngine.UI.ToggleGroup a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -174,10 +173,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.ToggleGroup a = null;
 		UnityEngine.UI.ToggleGroup b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -185,10 +184,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.ToggleGroup a = null;
 		UnityEngine.UI.ToggleGroup b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -200,10 +199,10 @@ public partial class AotStubs
 	public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 	{
 		UnityEngine.UI.BaseMeshEffect a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -211,10 +210,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.BaseMeshEffect a = null;
 		UnityEngine.UI.BaseMeshEffect b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -222,20 +221,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.BaseMeshEffect a = null;
 		UnityEngine.UI.BaseMeshEffect b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_Outline_op_Implicit()
 	{
 		UnityEngine.UI.Outline a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -243,10 +242,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Outline a = null;
 		UnityEngine.UI.Outline b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -254,20 +253,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Outline a = null;
 		UnityEngine.UI.Outline b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 	{
 		UnityEngine.UI.PositionAsUV1 a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -275,10 +274,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.PositionAsUV1 a = null;
 		UnityEngine.UI.PositionAsUV1 b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -286,20 +285,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.PositionAsUV1 a = null;
 		UnityEngine.UI.PositionAsUV1 b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UI_Shadow_op_Implicit()
 	{
 		UnityEngine.UI.Shadow a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -307,10 +306,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Shadow a = null;
 		UnityEngine.UI.Shadow b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -318,10 +317,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UI.Shadow a = null;
 		UnityEngine.UI.Shadow b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -331,10 +330,10 @@ public partial class AotStubs
 		// stay on the type name for this to compile. The same holds for the
 		// UnityEngine.EventSystems types below.
 		UnityEngine.UIElements.PanelEventHandler a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -342,10 +341,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UIElements.PanelEventHandler a = null;
 		UnityEngine.UIElements.PanelEventHandler b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -353,20 +352,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UIElements.PanelEventHandler a = null;
 		UnityEngine.UIElements.PanelEventHandler b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 	{
 		UnityEngine.UIElements.PanelRaycaster a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -374,10 +373,10 @@ public partial class AotStubs
 	{
 		UnityEngine.UIElements.PanelRaycaster a = null;
 		UnityEngine.UIElements.PanelRaycaster b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -385,20 +384,20 @@ public partial class AotStubs
 	{
 		UnityEngine.UIElements.PanelRaycaster a = null;
 		UnityEngine.UIElements.PanelRaycaster b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 	{
 		UnityEngine.EventSystems.EventSystem a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -406,10 +405,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.EventSystem a = null;
 		UnityEngine.EventSystems.EventSystem b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -417,20 +416,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.EventSystem a = null;
 		UnityEngine.EventSystems.EventSystem b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 	{
 		UnityEngine.EventSystems.EventTrigger a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -438,10 +437,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.EventTrigger a = null;
 		UnityEngine.EventSystems.EventTrigger b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -449,20 +448,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.EventTrigger a = null;
 		UnityEngine.EventSystems.EventTrigger b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 	{
 		UnityEngine.EventSystems.BaseInput a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -470,10 +469,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseInput a = null;
 		UnityEngine.EventSystems.BaseInput b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -481,20 +480,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseInput a = null;
 		UnityEngine.EventSystems.BaseInput b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 	{
 		UnityEngine.EventSystems.BaseInputModule a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -502,10 +501,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseInputModule a = null;
 		UnityEngine.EventSystems.BaseInputModule b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -513,10 +512,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseInputModule a = null;
 		UnityEngine.EventSystems.BaseInputModule b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -528,10 +527,10 @@ public partial class AotStubs
 	public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 	{
 		UnityEngine.EventSystems.PointerInputModule a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -539,10 +538,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.PointerInputModule a = null;
 		UnityEngine.EventSystems.PointerInputModule b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -550,20 +549,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.PointerInputModule a = null;
 		UnityEngine.EventSystems.PointerInputModule b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 	{
 		UnityEngine.EventSystems.StandaloneInputModule a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -571,10 +570,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.StandaloneInputModule a = null;
 		UnityEngine.EventSystems.StandaloneInputModule b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -582,10 +581,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.StandaloneInputModule a = null;
 		UnityEngine.EventSystems.StandaloneInputModule b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -597,10 +596,10 @@ public partial class AotStubs
 	public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 	{
 		UnityEngine.EventSystems.BaseRaycaster a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -608,10 +607,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseRaycaster a = null;
 		UnityEngine.EventSystems.BaseRaycaster b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -619,20 +618,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.BaseRaycaster a = null;
 		UnityEngine.EventSystems.BaseRaycaster b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 	{
 		UnityEngine.EventSystems.Physics2DRaycaster a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -640,10 +639,10 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.Physics2DRaycaster a = null;
 		UnityEngine.EventSystems.Physics2DRaycaster b = null;
-		bool v4 = a == b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a == b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -651,20 +650,20 @@ public partial class AotStubs
 	{
 		UnityEngine.EventSystems.Physics2DRaycaster a = null;
 		UnityEngine.EventSystems.Physics2DRaycaster b = null;
-		bool v4 = a != b;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> v5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v5).Invoke((object)null, (object)a, (object)b);
-		((InvokerBase)v5).Invoke((object)null);
+		bool result = a != b;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 	{
 		UnityEngine.EventSystems.PhysicsRaycaster a = null;
-		bool v1 = a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-		((InvokerBase)v2).Invoke((object)null, (object)a);
-		((InvokerBase)v2).Invoke((object)null);
+		bool exists = a;
+		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 }
 }
