@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both operands are null, so under UnityEngine.Object's null handling this compares
 			// true. The result is never read; the expression exists only so the operator call is
 			// compiled into the build.
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				// The type arguments mirror the operator's signature: two Object operands and a
 				// Boolean result. This puts that exact generic instantiation in code the
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o1 = null;
 			// This stub follows the same pattern as the equality stub, for the inequality
 			// operator; with two null operands it yields false.
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				// This is the same instantiation as in the equality stub. The invoker type tells
 				// == and != apart only by the operator it is later bound to, not by its type
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast still goes through UnityEngine.Object's implicit bool operator,
 			// the truth test scripts use to ask whether an object exists. On this null operand it
 			// yields false, and the value is unused.
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				// This invoker has one operand and a Boolean result, matching the one-argument
 				// conversion rather than the two-operand comparisons. Its instantiation is
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -653,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
@@ -688,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 == o1;
+			var result = o0 == o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -700,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o0 = null;
 			UnityEngine.Object o1 = null;
-			var a0 = o0 != o1;
+			var result = o0 != o1;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0, o1);
@@ -711,7 +711,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			UnityEngine.Object o0 = null;
-			bool a0 = (bool)o0;
+			bool exists = (bool)o0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 				invoker.Invoke(null, o0);
