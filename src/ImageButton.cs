@@ -57,7 +57,7 @@ public class ImageButton : MonoBehaviour {
             // Each call builds a new cropped sprite with a centred pivot and frees the one before.
             if (_croppedSprite != null)
                 DestroyImmediate(_croppedSprite);
-            img.sprite = _croppedSprite = Sprite.Create(_sprite.texture, rect, (UnityEngine.Vector2)new Vector2(0.5f, 0.5f));
+            img.sprite = _croppedSprite = Sprite.Create(_sprite.texture, rect, new UnityEngine.Vector2(0.5f, 0.5f));
         }
     }
     public object Parent {

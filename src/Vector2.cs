@@ -8,7 +8,4 @@ public struct Vector2 {
         X = x;
         Y = y;
     }
-    public static explicit operator UnityEngine.Vector2(Vector2 v) {
-        return new UnityEngine.Vector2((float)v.X, (float)v.Y);
-    }
 }
