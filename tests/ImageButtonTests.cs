@@ -4,12 +4,17 @@ using UnityEngine.UI;
 using Xunit;
 
 public class ImageButtonTests {
-    // A button after its first frame, under a root RectTransform that takes the screen's size.
-    static ImageButton MakeButton(Sprite sprite = null) {
+    // A button before its first frame, under a root RectTransform that takes the screen's size.
+    static ImageButton AddButton() {
         var screenGui = new GameObject("ScreenGui", typeof(RectTransform));
         var buttonObject = new GameObject("Button", typeof(RectTransform), typeof(Image));
         buttonObject.transform.SetParent(screenGui.transform);
-        var button = buttonObject.AddComponent<ImageButton>();
+        return buttonObject.AddComponent<ImageButton>();
+    }
+
+    // A button after its first frame.
+    static ImageButton MakeButton(Sprite sprite = null) {
+        var button = AddButton();
         button._sprite = sprite;
         Engine.RunFrame();
         return button;
@@ -53,10 +58,7 @@ public class ImageButtonTests {
 
     [Fact]
     public void ValuesSetBeforeTheFirstFrameAreKept() {
-        var screenGui = new GameObject("ScreenGui", typeof(RectTransform));
-        var buttonObject = new GameObject("Button", typeof(RectTransform), typeof(Image));
-        buttonObject.transform.SetParent(screenGui.transform);
-        var button = buttonObject.AddComponent<ImageButton>();
+        var button = AddButton();
         button.Size = new UDim2(0.25, 0, 0.5, 0);
         button.Position = new UDim2(0.5, 10, 0.5, 20);
         button.AnchorPoint = new Vector2(1, 1);
